@@ -360,6 +360,29 @@ namespace Bindings.AnswersKit
             answers.LogAddToCart(eventParam);
         }
 
+        [Register("logAddToCart", "(Lcom/crashlytics/android/answers/AddToCartEvent;)V", "GetLogAddToCart_Lcom_crashlytics_android_answers_AddToCartEvent_Handler")]
+        public virtual void LogAddToCart(AddToCartEvent eventParam)
+        {
+            if (id_logAddToCart_Lcom_crashlytics_android_answers_AddToCartEvent_ == IntPtr.Zero)
+            {
+                id_logAddToCart_Lcom_crashlytics_android_answers_AddToCartEvent_ = JNIEnv.GetMethodID(class_ref, "logAddToCart", "(Lcom/crashlytics/android/answers/AddToCartEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logAddToCart_Lcom_crashlytics_android_answers_AddToCartEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logAddToCart", "(Lcom/crashlytics/android/answers/AddToCartEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogContentView_Lcom_crashlytics_android_answers_ContentViewEvent_Handler()
         {
             if (cb_logContentView_Lcom_crashlytics_android_answers_ContentViewEvent_ == null)
@@ -374,6 +397,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             ContentViewEvent eventParam = Java.Lang.Object.GetObject<ContentViewEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogContentView(eventParam);
+        }
+
+        [Register("logContentView", "(Lcom/crashlytics/android/answers/ContentViewEvent;)V", "GetLogContentView_Lcom_crashlytics_android_answers_ContentViewEvent_Handler")]
+        public virtual void LogContentView(ContentViewEvent eventParam)
+        {
+            if (id_logContentView_Lcom_crashlytics_android_answers_ContentViewEvent_ == IntPtr.Zero)
+            {
+                id_logContentView_Lcom_crashlytics_android_answers_ContentViewEvent_ = JNIEnv.GetMethodID(class_ref, "logContentView", "(Lcom/crashlytics/android/answers/ContentViewEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logContentView_Lcom_crashlytics_android_answers_ContentViewEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logContentView", "(Lcom/crashlytics/android/answers/ContentViewEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetLogCustom_Lcom_crashlytics_android_answers_CustomEvent_Handler()
@@ -396,6 +442,29 @@ namespace Bindings.AnswersKit
             answers.LogCustom(eventParam);
         }
 
+        [Register("logCustom", "(Lcom/crashlytics/android/answers/CustomEvent;)V", "GetLogCustom_Lcom_crashlytics_android_answers_CustomEvent_Handler")]
+        public virtual void LogCustom(CustomEvent eventParam)
+        {
+            if (id_logCustom_Lcom_crashlytics_android_answers_CustomEvent_ == IntPtr.Zero)
+            {
+                id_logCustom_Lcom_crashlytics_android_answers_CustomEvent_ = JNIEnv.GetMethodID(class_ref, "logCustom", "(Lcom/crashlytics/android/answers/CustomEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logCustom_Lcom_crashlytics_android_answers_CustomEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logCustom", "(Lcom/crashlytics/android/answers/CustomEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogInvite_Lcom_crashlytics_android_answers_InviteEvent_Handler()
         {
             if (cb_logInvite_Lcom_crashlytics_android_answers_InviteEvent_ == null)
@@ -410,6 +479,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             InviteEvent eventParam = Java.Lang.Object.GetObject<InviteEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogInvite(eventParam);
+        }
+
+        [Register("logInvite", "(Lcom/crashlytics/android/answers/InviteEvent;)V", "GetLogInvite_Lcom_crashlytics_android_answers_InviteEvent_Handler")]
+        public virtual void LogInvite(InviteEvent eventParam)
+        {
+            if (id_logInvite_Lcom_crashlytics_android_answers_InviteEvent_ == IntPtr.Zero)
+            {
+                id_logInvite_Lcom_crashlytics_android_answers_InviteEvent_ = JNIEnv.GetMethodID(class_ref, "logInvite", "(Lcom/crashlytics/android/answers/InviteEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logInvite_Lcom_crashlytics_android_answers_InviteEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logInvite", "(Lcom/crashlytics/android/answers/InviteEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetLogLevelEnd_Lcom_crashlytics_android_answers_LevelEndEvent_Handler()
@@ -428,6 +520,29 @@ namespace Bindings.AnswersKit
             answers.LogLevelEnd(eventParam);
         }
 
+        [Register("logLevelEnd", "(Lcom/crashlytics/android/answers/LevelEndEvent;)V", "GetLogLevelEnd_Lcom_crashlytics_android_answers_LevelEndEvent_Handler")]
+        public virtual void LogLevelEnd(LevelEndEvent eventParam)
+        {
+            if (id_logLevelEnd_Lcom_crashlytics_android_answers_LevelEndEvent_ == IntPtr.Zero)
+            {
+                id_logLevelEnd_Lcom_crashlytics_android_answers_LevelEndEvent_ = JNIEnv.GetMethodID(class_ref, "logLevelEnd", "(Lcom/crashlytics/android/answers/LevelEndEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logLevelEnd_Lcom_crashlytics_android_answers_LevelEndEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logLevelEnd", "(Lcom/crashlytics/android/answers/LevelEndEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_Handler()
         {
             if (cb_logLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_ == null)
@@ -442,6 +557,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             LevelStartEvent eventParam = Java.Lang.Object.GetObject<LevelStartEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogLevelStart(eventParam);
+        }
+
+        [Register("logLevelStart", "(Lcom/crashlytics/android/answers/LevelStartEvent;)V", "GetLogLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_Handler")]
+        public virtual void LogLevelStart(LevelStartEvent eventParam)
+        {
+            if (id_logLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_ == IntPtr.Zero)
+            {
+                id_logLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_ = JNIEnv.GetMethodID(class_ref, "logLevelStart", "(Lcom/crashlytics/android/answers/LevelStartEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logLevelStart_Lcom_crashlytics_android_answers_LevelStartEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logLevelStart", "(Lcom/crashlytics/android/answers/LevelStartEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetLogLogin_Lcom_crashlytics_android_answers_LoginEvent_Handler()
@@ -460,6 +598,29 @@ namespace Bindings.AnswersKit
             answers.LogLogin(eventParam);
         }
 
+        [Register("logLogin", "(Lcom/crashlytics/android/answers/LoginEvent;)V", "GetLogLogin_Lcom_crashlytics_android_answers_LoginEvent_Handler")]
+        public virtual void LogLogin(LoginEvent eventParam)
+        {
+            if (id_logLogin_Lcom_crashlytics_android_answers_LoginEvent_ == IntPtr.Zero)
+            {
+                id_logLogin_Lcom_crashlytics_android_answers_LoginEvent_ = JNIEnv.GetMethodID(class_ref, "logLogin", "(Lcom/crashlytics/android/answers/LoginEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logLogin_Lcom_crashlytics_android_answers_LoginEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logLogin", "(Lcom/crashlytics/android/answers/LoginEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_Handler()
         {
             if (cb_logPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_ == null)
@@ -474,6 +635,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             PurchaseEvent eventParam = Java.Lang.Object.GetObject<PurchaseEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogPurchase(eventParam);
+        }
+
+        [Register("logPurchase", "(Lcom/crashlytics/android/answers/PurchaseEvent;)V", "GetLogPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_Handler")]
+        public virtual void LogPurchase(PurchaseEvent eventParam)
+        {
+            if (id_logPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_ == IntPtr.Zero)
+            {
+                id_logPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_ = JNIEnv.GetMethodID(class_ref, "logPurchase", "(Lcom/crashlytics/android/answers/PurchaseEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logPurchase_Lcom_crashlytics_android_answers_PurchaseEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logPurchase", "(Lcom/crashlytics/android/answers/PurchaseEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetLogRating_Lcom_crashlytics_android_answers_RatingEvent_Handler()
@@ -492,6 +676,29 @@ namespace Bindings.AnswersKit
             answers.LogRating(eventParam);
         }
 
+        [Register("logRating", "(Lcom/crashlytics/android/answers/RatingEvent;)V", "GetLogRating_Lcom_crashlytics_android_answers_RatingEvent_Handler")]
+        public virtual void LogRating(RatingEvent eventParam)
+        {
+            if (id_logRating_Lcom_crashlytics_android_answers_RatingEvent_ == IntPtr.Zero)
+            {
+                id_logRating_Lcom_crashlytics_android_answers_RatingEvent_ = JNIEnv.GetMethodID(class_ref, "logRating", "(Lcom/crashlytics/android/answers/RatingEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logRating_Lcom_crashlytics_android_answers_RatingEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logRating", "(Lcom/crashlytics/android/answers/RatingEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogSearch_Lcom_crashlytics_android_answers_SearchEvent_Handler()
         {
             if (cb_logSearch_Lcom_crashlytics_android_answers_SearchEvent_ == null)
@@ -506,6 +713,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             SearchEvent eventParam = Java.Lang.Object.GetObject<SearchEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogSearch(eventParam);
+        }
+
+        [Register("logSearch", "(Lcom/crashlytics/android/answers/SearchEvent;)V", "GetLogSearch_Lcom_crashlytics_android_answers_SearchEvent_Handler")]
+        public virtual void LogSearch(SearchEvent eventParam)
+        {
+            if (id_logSearch_Lcom_crashlytics_android_answers_SearchEvent_ == IntPtr.Zero)
+            {
+                id_logSearch_Lcom_crashlytics_android_answers_SearchEvent_ = JNIEnv.GetMethodID(class_ref, "logSearch", "(Lcom/crashlytics/android/answers/SearchEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logSearch_Lcom_crashlytics_android_answers_SearchEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logSearch", "(Lcom/crashlytics/android/answers/SearchEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetLogShare_Lcom_crashlytics_android_answers_ShareEvent_Handler()
@@ -524,6 +754,29 @@ namespace Bindings.AnswersKit
             answers.LogShare(eventParam);
         }
 
+        [Register("logShare", "(Lcom/crashlytics/android/answers/ShareEvent;)V", "GetLogShare_Lcom_crashlytics_android_answers_ShareEvent_Handler")]
+        public virtual void LogShare(ShareEvent eventParam)
+        {
+            if (id_logShare_Lcom_crashlytics_android_answers_ShareEvent_ == IntPtr.Zero)
+            {
+                id_logShare_Lcom_crashlytics_android_answers_ShareEvent_ = JNIEnv.GetMethodID(class_ref, "logShare", "(Lcom/crashlytics/android/answers/ShareEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logShare_Lcom_crashlytics_android_answers_ShareEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logShare", "(Lcom/crashlytics/android/answers/ShareEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogSignUp_Lcom_crashlytics_android_answers_SignUpEvent_Handler()
         {
             if (cb_logSignUp_Lcom_crashlytics_android_answers_SignUpEvent_ == null)
@@ -540,6 +793,29 @@ namespace Bindings.AnswersKit
             answers.LogSignUp(eventParam);
         }
 
+        [Register("logSignUp", "(Lcom/crashlytics/android/answers/SignUpEvent;)V", "GetLogSignUp_Lcom_crashlytics_android_answers_SignUpEvent_Handler")]
+        public virtual void LogSignUp(SignUpEvent eventParam)
+        {
+            if (id_logSignUp_Lcom_crashlytics_android_answers_SignUpEvent_ == IntPtr.Zero)
+            {
+                id_logSignUp_Lcom_crashlytics_android_answers_SignUpEvent_ = JNIEnv.GetMethodID(class_ref, "logSignUp", "(Lcom/crashlytics/android/answers/SignUpEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logSignUp_Lcom_crashlytics_android_answers_SignUpEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logSignUp", "(Lcom/crashlytics/android/answers/SignUpEvent;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetLogStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_Handler()
         {
             if (cb_logStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_ == null)
@@ -554,6 +830,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             StartCheckoutEvent eventParam = Java.Lang.Object.GetObject<StartCheckoutEvent>(native_eventParam, JniHandleOwnership.DoNotTransfer);
             answers.LogStartCheckout(eventParam);
+        }
+
+        [Register("logStartCheckout", "(Lcom/crashlytics/android/answers/StartCheckoutEvent;)V", "GetLogStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_Handler")]
+        public virtual void LogStartCheckout(StartCheckoutEvent eventParam)
+        {
+            if (id_logStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_ == IntPtr.Zero)
+            {
+                id_logStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_ = JNIEnv.GetMethodID(class_ref, "logStartCheckout", "(Lcom/crashlytics/android/answers/StartCheckoutEvent;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(eventParam);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_logStartCheckout_Lcom_crashlytics_android_answers_StartCheckoutEvent_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "logStartCheckout", "(Lcom/crashlytics/android/answers/StartCheckoutEvent;)V"), __args);
+            }
+            finally
+            {
+            }
         }
 
         private static System.Delegate GetOnException_Lio_fabric_sdk_android_services_common_Crash_FatalException_Handler()
@@ -578,6 +877,29 @@ namespace Bindings.AnswersKit
             answers.OnException(exception);
         }
 
+        [Register("onException", "(Lio/fabric/sdk/android/services/common/Crash$FatalException;)V", "GetOnException_Lio_fabric_sdk_android_services_common_Crash_FatalException_Handler")]
+        public virtual void OnException(FatalException exception)
+        {
+            if (id_onException_Lio_fabric_sdk_android_services_common_Crash_FatalException_ == IntPtr.Zero)
+            {
+                id_onException_Lio_fabric_sdk_android_services_common_Crash_FatalException_ = JNIEnv.GetMethodID(class_ref, "onException", "(Lio/fabric/sdk/android/services/common/Crash$FatalException;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(exception);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_onException_Lio_fabric_sdk_android_services_common_Crash_FatalException_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onException", "(Lio/fabric/sdk/android/services/common/Crash$FatalException;)V"), __args);
+            }
+            finally
+            {
+            }
+        }
+
         private static System.Delegate GetOnException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_Handler()
         {
             if (cb_onException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_ == null)
@@ -595,6 +917,29 @@ namespace Bindings.AnswersKit
             Answers answers = Java.Lang.Object.GetObject<Answers>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             LoggedException exception = Java.Lang.Object.GetObject<LoggedException>(native_exception, JniHandleOwnership.DoNotTransfer);
             answers.OnException(exception);
+        }
+
+        [Register("onException", "(Lio/fabric/sdk/android/services/common/Crash$LoggedException;)V", "GetOnException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_Handler")]
+        public virtual void OnException(LoggedException exception)
+        {
+            if (id_onException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_ == IntPtr.Zero)
+            {
+                id_onException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_ = JNIEnv.GetMethodID(class_ref, "onException", "(Lio/fabric/sdk/android/services/common/Crash$LoggedException;)V");
+            }
+            try
+            {
+                JValue[] __args = new JValue[1];
+                __args[0] = new JValue(exception);
+                if (GetType() == ThresholdType)
+                {
+                    JNIEnv.CallVoidMethod(Handle, id_onException_Lio_fabric_sdk_android_services_common_Crash_LoggedException_, __args);
+                    return;
+                }
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onException", "(Lio/fabric/sdk/android/services/common/Crash$LoggedException;)V"), __args);
+            }
+            finally
+            {
+            }
         }
     }
 }

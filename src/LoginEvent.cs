@@ -89,6 +89,23 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/LoginEvent;", "GetPutMethod_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.LoginEvent PutMethod (string loginMethod)
+		{
+			if (id_putMethod_Ljava_lang_String_ == IntPtr.Zero)
+				id_putMethod_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/LoginEvent;");
+			IntPtr native_loginMethod = JNIEnv.NewString (loginMethod);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_loginMethod);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.LoginEvent> (JNIEnv.CallObjectMethod (Handle, id_putMethod_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.LoginEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/LoginEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_loginMethod);
+			}
+		}
+
 		private static Delegate cb_putSuccess_Z;
 #pragma warning disable 0169
 		private static Delegate GetPutSuccess_ZHandler ()
@@ -108,6 +125,21 @@ namespace Bindings.AnswersKit {
 			return JNIEnv.ToLocalJniHandle (__this.PutSuccess (loginSucceeded));
 		}
 #pragma warning restore 0169
+
+		[Register ("putSuccess", "(Z)Lcom/crashlytics/android/answers/LoginEvent;", "GetPutSuccess_ZHandler")]
+		public virtual global::Bindings.AnswersKit.LoginEvent PutSuccess (bool loginSucceeded)
+		{
+			if (id_putSuccess_Z == IntPtr.Zero)
+				id_putSuccess_Z = JNIEnv.GetMethodID (class_ref, "putSuccess", "(Z)Lcom/crashlytics/android/answers/LoginEvent;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (loginSucceeded);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.LoginEvent> (JNIEnv.CallObjectMethod (Handle, id_putSuccess_Z, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.LoginEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putSuccess", "(Z)Lcom/crashlytics/android/answers/LoginEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Method IDs start as zero and are resolved on first use; zero means not yet looked up.

@@ -87,6 +87,21 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutCurrency_Ljava_util_Currency_Handler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutCurrency (global::Java.Util.Currency currency)
+		{
+			if (id_putCurrency_Ljava_util_Currency_ == IntPtr.Zero)
+				id_putCurrency_Ljava_util_Currency_ = JNIEnv.GetMethodID (class_ref, "putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (currency);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putCurrency_Ljava_util_Currency_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		private static Delegate cb_putItemId_Ljava_lang_String_;
 #pragma warning disable 0169
 		private static Delegate GetPutItemId_Ljava_lang_String_Handler ()
@@ -109,6 +124,23 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putItemId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutItemId_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutItemId (string itemId)
+		{
+			if (id_putItemId_Ljava_lang_String_ == IntPtr.Zero)
+				id_putItemId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putItemId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			IntPtr native_itemId = JNIEnv.NewString (itemId);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_itemId);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putItemId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putItemId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemId);
+			}
+		}
+
 		private static Delegate cb_putItemName_Ljava_lang_String_;
 #pragma warning disable 0169
 		private static Delegate GetPutItemName_Ljava_lang_String_Handler ()
@@ -126,6 +158,23 @@ namespace Bindings.AnswersKit {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("putItemName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutItemName_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutItemName (string itemName)
+		{
+			if (id_putItemName_Ljava_lang_String_ == IntPtr.Zero)
+				id_putItemName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putItemName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			IntPtr native_itemName = JNIEnv.NewString (itemName);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_itemName);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putItemName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putItemName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemName);
+			}
+		}
 
 		private static Delegate cb_putItemPrice_Ljava_math_BigDecimal_;
 #pragma warning disable 0169
@@ -151,6 +200,21 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putItemPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutItemPrice_Ljava_math_BigDecimal_Handler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutItemPrice (global::Java.Math.BigDecimal itemPrice)
+		{
+			if (id_putItemPrice_Ljava_math_BigDecimal_ == IntPtr.Zero)
+				id_putItemPrice_Ljava_math_BigDecimal_ = JNIEnv.GetMethodID (class_ref, "putItemPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (itemPrice);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putItemPrice_Ljava_math_BigDecimal_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putItemPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		private static Delegate cb_putItemType_Ljava_lang_String_;
 #pragma warning disable 0169
 		private static Delegate GetPutItemType_Ljava_lang_String_Handler ()
@@ -168,6 +232,23 @@ namespace Bindings.AnswersKit {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("putItemType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutItemType_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutItemType (string itemType)
+		{
+			if (id_putItemType_Ljava_lang_String_ == IntPtr.Zero)
+				id_putItemType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putItemType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			IntPtr native_itemType = JNIEnv.NewString (itemType);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_itemType);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putItemType_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putItemType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_itemType);
+			}
+		}
 
 		private static Delegate cb_putSuccess_Z;
 #pragma warning disable 0169
@@ -187,6 +268,21 @@ namespace Bindings.AnswersKit {
 			return JNIEnv.ToLocalJniHandle (__this.PutSuccess (purchaseSucceeded));
 		}
 #pragma warning restore 0169
+
+		[Register ("putSuccess", "(Z)Lcom/crashlytics/android/answers/PurchaseEvent;", "GetPutSuccess_ZHandler")]
+		public virtual global::Bindings.AnswersKit.PurchaseEvent PutSuccess (bool purchaseSucceeded)
+		{
+			if (id_putSuccess_Z == IntPtr.Zero)
+				id_putSuccess_Z = JNIEnv.GetMethodID (class_ref, "putSuccess", "(Z)Lcom/crashlytics/android/answers/PurchaseEvent;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (purchaseSucceeded);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallObjectMethod (Handle, id_putSuccess_Z, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putSuccess", "(Z)Lcom/crashlytics/android/answers/PurchaseEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Zero until first lookup; each ID is tied to the method signature encoded in its name.

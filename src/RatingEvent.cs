@@ -86,6 +86,23 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;", "GetPutContentId_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.RatingEvent PutContentId (string contentId)
+		{
+			if (id_putContentId_Ljava_lang_String_ == IntPtr.Zero)
+				id_putContentId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;");
+			IntPtr native_contentId = JNIEnv.NewString (contentId);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_contentId);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_contentId);
+			}
+		}
+
 		private static Delegate cb_putContentName_Ljava_lang_String_;
 #pragma warning disable 0169
 		private static Delegate GetPutContentName_Ljava_lang_String_Handler ()
@@ -104,6 +121,23 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;", "GetPutContentName_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.RatingEvent PutContentName (string contentName)
+		{
+			if (id_putContentName_Ljava_lang_String_ == IntPtr.Zero)
+				id_putContentName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;");
+			IntPtr native_contentName = JNIEnv.NewString (contentName);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_contentName);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_contentName);
+			}
+		}
+
 		private static Delegate cb_putContentType_Ljava_lang_String_;
 #pragma warning disable 0169
 		private static Delegate GetPutContentType_Ljava_lang_String_Handler ()
@@ -121,6 +155,23 @@ namespace Bindings.AnswersKit {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;", "GetPutContentType_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.RatingEvent PutContentType (string contentType)
+		{
+			if (id_putContentType_Ljava_lang_String_ == IntPtr.Zero)
+				id_putContentType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;");
+			IntPtr native_contentType = JNIEnv.NewString (contentType);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_contentType);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentType_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/RatingEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_contentType);
+			}
+		}
 
 		private static Delegate cb_putRating_I;
 #pragma warning disable 0169
@@ -145,6 +196,21 @@ namespace Bindings.AnswersKit {
 			return JNIEnv.ToLocalJniHandle (__this.PutRating (rating));
 		}
 #pragma warning restore 0169
+
+		[Register ("putRating", "(I)Lcom/crashlytics/android/answers/RatingEvent;", "GetPutRating_IHandler")]
+		public virtual global::Bindings.AnswersKit.RatingEvent PutRating (int rating)
+		{
+			if (id_putRating_I == IntPtr.Zero)
+				id_putRating_I = JNIEnv.GetMethodID (class_ref, "putRating", "(I)Lcom/crashlytics/android/answers/RatingEvent;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (rating);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallObjectMethod (Handle, id_putRating_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putRating", "(I)Lcom/crashlytics/android/answers/RatingEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Method IDs start as zero and are filled in lazily on first use.

@@ -88,6 +88,23 @@ namespace Bindings.AnswersKit {
 		}
 #pragma warning restore 0169
 
+		[Register ("putQuery", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SearchEvent;", "GetPutQuery_Ljava_lang_String_Handler")]
+		public virtual global::Bindings.AnswersKit.SearchEvent PutQuery (string query)
+		{
+			if (id_putQuery_Ljava_lang_String_ == IntPtr.Zero)
+				id_putQuery_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putQuery", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SearchEvent;");
+			IntPtr native_query = JNIEnv.NewString (query);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_query);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SearchEvent> (JNIEnv.CallObjectMethod (Handle, id_putQuery_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SearchEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putQuery", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SearchEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_query);
+			}
+		}
+
 		static IntPtr id_ctor;
 		static IntPtr id_putQuery_Ljava_lang_String_;
 	}

@@ -118,6 +118,26 @@ namespace Bindings.AnswersKit
             return __ret;
         }
 
+        [Register ("putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentId_Ljava_lang_String_Handler")]
+        public virtual global::Bindings.AnswersKit.ShareEvent PutContentId (string contentId)
+        {
+            if (id_putContentId_Ljava_lang_String_ == IntPtr.Zero)
+                id_putContentId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;");
+            IntPtr native_contentId = JNIEnv.NewString (contentId);
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (native_contentId);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentId_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef (native_contentId);
+            }
+        }
+
         #endregion
 
 
@@ -136,6 +156,26 @@ namespace Bindings.AnswersKit
             string contentName = JNIEnv.GetString (native_contentName, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentName (contentName));
             return __ret;
+        }
+
+        [Register ("putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentName_Ljava_lang_String_Handler")]
+        public virtual global::Bindings.AnswersKit.ShareEvent PutContentName (string contentName)
+        {
+            if (id_putContentName_Ljava_lang_String_ == IntPtr.Zero)
+                id_putContentName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;");
+            IntPtr native_contentName = JNIEnv.NewString (contentName);
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (native_contentName);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentName_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef (native_contentName);
+            }
         }
 
         #endregion
@@ -157,6 +197,26 @@ namespace Bindings.AnswersKit
             return __ret;
         }
 
+        [Register ("putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentType_Ljava_lang_String_Handler")]
+        public virtual global::Bindings.AnswersKit.ShareEvent PutContentType (string contentType)
+        {
+            if (id_putContentType_Ljava_lang_String_ == IntPtr.Zero)
+                id_putContentType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;");
+            IntPtr native_contentType = JNIEnv.NewString (contentType);
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (native_contentType);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallObjectMethod (Handle, id_putContentType_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef (native_contentType);
+            }
+        }
+
         #endregion
         
         #region method
@@ -174,6 +234,26 @@ namespace Bindings.AnswersKit
             string shareMethod = JNIEnv.GetString (native_shareMethod, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutMethod (shareMethod));
             return __ret;
+        }
+
+        [Register ("putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutMethod_Ljava_lang_String_Handler")]
+        public virtual global::Bindings.AnswersKit.ShareEvent PutMethod (string shareMethod)
+        {
+            if (id_putMethod_Ljava_lang_String_ == IntPtr.Zero)
+                id_putMethod_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;");
+            IntPtr native_shareMethod = JNIEnv.NewString (shareMethod);
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (native_shareMethod);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallObjectMethod (Handle, id_putMethod_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef (native_shareMethod);
+            }
         }
 
         #endregion

@@ -97,6 +97,26 @@ namespace Bindings.AnswersKit
             return __ret;
         }
 
+        [Register ("putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SignUpEvent;", "GetPutMethod_Ljava_lang_String_Handler")]
+        public virtual global::Bindings.AnswersKit.SignUpEvent PutMethod (string signUpMethod)
+        {
+            if (id_putMethod_Ljava_lang_String_ == IntPtr.Zero)
+                id_putMethod_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SignUpEvent;");
+            IntPtr native_signUpMethod = JNIEnv.NewString (signUpMethod);
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (native_signUpMethod);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (JNIEnv.CallObjectMethod (Handle, id_putMethod_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SignUpEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef (native_signUpMethod);
+            }
+        }
+
         #endregion
         
         #region success
@@ -121,6 +141,24 @@ namespace Bindings.AnswersKit
             global::Bindings.AnswersKit.SignUpEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutSuccess (signUpSucceeded));
             return __ret;
+        }
+
+        [Register ("putSuccess", "(Z)Lcom/crashlytics/android/answers/SignUpEvent;", "GetPutSuccess_ZHandler")]
+        public virtual global::Bindings.AnswersKit.SignUpEvent PutSuccess (bool signUpSucceeded)
+        {
+            if (id_putSuccess_Z == IntPtr.Zero)
+                id_putSuccess_Z = JNIEnv.GetMethodID (class_ref, "putSuccess", "(Z)Lcom/crashlytics/android/answers/SignUpEvent;");
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (signUpSucceeded);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (JNIEnv.CallObjectMethod (Handle, id_putSuccess_Z, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putSuccess", "(Z)Lcom/crashlytics/android/answers/SignUpEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
 
         #endregion

@@ -99,6 +99,24 @@ namespace Bindings.AnswersKit
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutCurrency (currency));
             return __ret;
         }
+
+        [Register ("putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutCurrency_Ljava_util_Currency_Handler")]
+        public virtual global::Bindings.AnswersKit.StartCheckoutEvent PutCurrency (global::Java.Util.Currency currency)
+        {
+            if (id_putCurrency_Ljava_util_Currency_ == IntPtr.Zero)
+                id_putCurrency_Ljava_util_Currency_ = JNIEnv.GetMethodID (class_ref, "putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/StartCheckoutEvent;");
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (currency);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallObjectMethod (Handle, id_putCurrency_Ljava_util_Currency_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/StartCheckoutEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
+        }
         
         static Delegate GetPutItemCount_IHandler ()
         {
@@ -116,6 +134,24 @@ namespace Bindings.AnswersKit
             global::Bindings.AnswersKit.StartCheckoutEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemCount (itemCount));
             return __ret;
+        }
+
+        [Register ("putItemCount", "(I)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutItemCount_IHandler")]
+        public virtual global::Bindings.AnswersKit.StartCheckoutEvent PutItemCount (int itemCount)
+        {
+            if (id_putItemCount_I == IntPtr.Zero)
+                id_putItemCount_I = JNIEnv.GetMethodID (class_ref, "putItemCount", "(I)Lcom/crashlytics/android/answers/StartCheckoutEvent;");
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (itemCount);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallObjectMethod (Handle, id_putItemCount_I, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putItemCount", "(I)Lcom/crashlytics/android/answers/StartCheckoutEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
         
         static Delegate GetPutTotalPrice_Ljava_math_BigDecimal_Handler ()
@@ -135,6 +171,24 @@ namespace Bindings.AnswersKit
             global::Java.Math.BigDecimal totalPrice = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal> (native_totalPrice, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutTotalPrice (totalPrice));
             return __ret;
+        }
+
+        [Register ("putTotalPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutTotalPrice_Ljava_math_BigDecimal_Handler")]
+        public virtual global::Bindings.AnswersKit.StartCheckoutEvent PutTotalPrice (global::Java.Math.BigDecimal totalPrice)
+        {
+            if (id_putTotalPrice_Ljava_math_BigDecimal_ == IntPtr.Zero)
+                id_putTotalPrice_Ljava_math_BigDecimal_ = JNIEnv.GetMethodID (class_ref, "putTotalPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/StartCheckoutEvent;");
+            try
+            {
+                JValue[] __args = new JValue [1];
+                __args [0] = new JValue (totalPrice);
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallObjectMethod (Handle, id_putTotalPrice_Ljava_math_BigDecimal_, __args), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putTotalPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/StartCheckoutEvent;"), __args), JniHandleOwnership.TransferLocalRef);
+            }
+            finally
+            {
+            }
         }
         
         #endregion

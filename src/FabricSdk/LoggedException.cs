@@ -1,0 +1,57 @@
+using System;
+using Android.Runtime;
+
+namespace Bindings.FabricSdk.Services.Common.Crash {
+	[global::Android.Runtime.Register ("io/fabric/sdk/android/services/common/Crash$LoggedException", DoNotGenerateAcw=true)]
+	public partial class LoggedException : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+
+		protected LoggedException (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public LoggedException (string sessionId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_sessionId = JNIEnv.NewString (sessionId);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_sessionId);
+				if (GetType () != typeof (LoggedException)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_sessionId);
+			}
+		}
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("io/fabric/sdk/android/services/common/Crash$LoggedException", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LoggedException); }
+		}
+
+		static IntPtr id_ctor_Ljava_lang_String_;
+	}
+}
