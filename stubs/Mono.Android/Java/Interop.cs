@@ -9,7 +9,7 @@ namespace Java.Interop
     public static class TypeManager
     {
         static readonly Dictionary<string, Converter<string, Type>> packages = new Dictionary<string, Converter<string, Type>> ();
-        static bool registered;
+        static readonly HashSet<Assembly> registered = new HashSet<Assembly> ();
 
         public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
         {
@@ -33,11 +33,9 @@ namespace Java.Interop
         {
             Converter<string, Type> lookup;
             lock (packages) {
-                if (!registered) {
-                    registered = true;
-                    foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ())
+                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies ())
+                    if (registered.Add (assembly))
                         assembly.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages")?.Invoke (null, null);
-                }
                 int slash = javaClass.LastIndexOf ('/');
                 if (slash < 0 || !packages.TryGetValue (javaClass.Substring (0, slash), out lookup))
                     return null;
