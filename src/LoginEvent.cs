@@ -84,8 +84,7 @@ namespace Bindings.AnswersKit {
 			global::Bindings.AnswersKit.LoginEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.LoginEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string loginMethod = JNIEnv.GetString (native_loginMethod, JniHandleOwnership.DoNotTransfer);
 			// The result goes back to Java as a new local reference, which the JNI caller owns.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutMethod (loginMethod));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutMethod (loginMethod));
 		}
 #pragma warning restore 0169
 

@@ -82,8 +82,7 @@ namespace Bindings.AnswersKit {
 			global::Bindings.AnswersKit.PurchaseEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.Util.Currency currency = global::Java.Lang.Object.GetObject<global::Java.Util.Currency> (native_currency, JniHandleOwnership.DoNotTransfer);
 			// The returned event is handed back as a fresh local reference for the Java caller.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutCurrency (currency));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutCurrency (currency));
 		}
 #pragma warning restore 0169
 
@@ -119,8 +118,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.PurchaseEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string itemId = JNIEnv.GetString (native_itemId, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemId (itemId));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutItemId (itemId));
 		}
 #pragma warning restore 0169
 
@@ -154,8 +152,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.PurchaseEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string itemName = JNIEnv.GetString (native_itemName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemName (itemName));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutItemName (itemName));
 		}
 #pragma warning restore 0169
 
@@ -195,8 +192,7 @@ namespace Bindings.AnswersKit {
 			global::Java.Math.BigDecimal itemPrice = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal> (native_itemPrice, JniHandleOwnership.DoNotTransfer);
 			// Passes the wrapped price to the managed override and returns its result as a local
 			// JNI handle.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemPrice (itemPrice));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutItemPrice (itemPrice));
 		}
 #pragma warning restore 0169
 
@@ -228,8 +224,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.PurchaseEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.PurchaseEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string itemType = JNIEnv.GetString (native_itemType, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemType (itemType));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutItemType (itemType));
 		}
 #pragma warning restore 0169
 

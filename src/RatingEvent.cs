@@ -81,8 +81,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.RatingEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string contentId = JNIEnv.GetString (native_contentId, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentId (contentId));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutContentId (contentId));
 		}
 #pragma warning restore 0169
 
@@ -116,8 +115,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.RatingEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string contentName = JNIEnv.GetString (native_contentName, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentName (contentName));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutContentName (contentName));
 		}
 #pragma warning restore 0169
 
@@ -151,8 +149,7 @@ namespace Bindings.AnswersKit {
 		{
 			global::Bindings.AnswersKit.RatingEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.RatingEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string contentType = JNIEnv.GetString (native_contentType, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentType (contentType));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutContentType (contentType));
 		}
 #pragma warning restore 0169
 

@@ -83,8 +83,7 @@ namespace Bindings.AnswersKit {
 			global::Bindings.AnswersKit.SearchEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SearchEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string query = JNIEnv.GetString (native_query, JniHandleOwnership.DoNotTransfer);
 			// The returned event becomes a new local reference owned by the calling Java frame.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutQuery (query));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PutQuery (query));
 		}
 #pragma warning restore 0169
 

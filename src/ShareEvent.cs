@@ -114,8 +114,7 @@ namespace Bindings.AnswersKit
             string contentId = JNIEnv.GetString (native_contentId, JniHandleOwnership.DoNotTransfer);
             // The result goes back to Java as a new local reference, which the JVM frees when the
             // native call returns.
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentId (contentId));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutContentId (contentId));
         }
 
         [Register ("putContentId", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentId_Ljava_lang_String_Handler")]
@@ -154,8 +153,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.ShareEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string contentName = JNIEnv.GetString (native_contentName, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentName (contentName));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutContentName (contentName));
         }
 
         [Register ("putContentName", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentName_Ljava_lang_String_Handler")]
@@ -193,8 +191,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.ShareEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string contentType = JNIEnv.GetString (native_contentType, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutContentType (contentType));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutContentType (contentType));
         }
 
         [Register ("putContentType", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutContentType_Ljava_lang_String_Handler")]
@@ -232,8 +229,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.ShareEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.ShareEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string shareMethod = JNIEnv.GetString (native_shareMethod, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutMethod (shareMethod));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutMethod (shareMethod));
         }
 
         [Register ("putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/ShareEvent;", "GetPutMethod_Ljava_lang_String_Handler")]

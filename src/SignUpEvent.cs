@@ -93,8 +93,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.SignUpEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             string signUpMethod = JNIEnv.GetString (native_signUpMethod, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutMethod (signUpMethod));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutMethod (signUpMethod));
         }
 
         [Register ("putMethod", "(Ljava/lang/String;)Lcom/crashlytics/android/answers/SignUpEvent;", "GetPutMethod_Ljava_lang_String_Handler")]
@@ -139,8 +138,7 @@ namespace Bindings.AnswersKit
         static IntPtr n_PutSuccess_Z (IntPtr jnienv, IntPtr native__this, bool signUpSucceeded)
         {
             global::Bindings.AnswersKit.SignUpEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.SignUpEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutSuccess (signUpSucceeded));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutSuccess (signUpSucceeded));
         }
 
         [Register ("putSuccess", "(Z)Lcom/crashlytics/android/answers/SignUpEvent;", "GetPutSuccess_ZHandler")]

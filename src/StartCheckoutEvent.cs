@@ -96,8 +96,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.StartCheckoutEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             Currency currency = global::Java.Lang.Object.GetObject<Currency> (native_currency, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutCurrency (currency));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutCurrency (currency));
         }
 
         [Register ("putCurrency", "(Ljava/util/Currency;)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutCurrency_Ljava_util_Currency_Handler")]
@@ -132,8 +131,7 @@ namespace Bindings.AnswersKit
         static IntPtr n_PutItemCount_I (IntPtr jnienv, IntPtr native__this, int itemCount)
         {
             global::Bindings.AnswersKit.StartCheckoutEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutItemCount (itemCount));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutItemCount (itemCount));
         }
 
         [Register ("putItemCount", "(I)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutItemCount_IHandler")]
@@ -169,8 +167,7 @@ namespace Bindings.AnswersKit
         {
             global::Bindings.AnswersKit.StartCheckoutEvent __this = global::Java.Lang.Object.GetObject<global::Bindings.AnswersKit.StartCheckoutEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Java.Math.BigDecimal totalPrice = global::Java.Lang.Object.GetObject<global::Java.Math.BigDecimal> (native_totalPrice, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutTotalPrice (totalPrice));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle (__this.PutTotalPrice (totalPrice));
         }
 
         [Register ("putTotalPrice", "(Ljava/math/BigDecimal;)Lcom/crashlytics/android/answers/StartCheckoutEvent;", "GetPutTotalPrice_Ljava_math_BigDecimal_Handler")]
