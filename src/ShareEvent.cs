@@ -92,7 +92,7 @@ namespace Bindings.AnswersKit
             }
         }
 
-        #region Putters
+        #region contentId
 
         /// <summary>
         /// The runtime calls this when Java needs the callback for putContentId. The delegate is
